@@ -903,6 +903,279 @@ namespace Neutral
 			this.label104.Text = "0";
 			this.label42.AutoSize = true;
 			this.label42.BackColor = System.Drawing.Color.Transparent;
+			this.label42.Location = new System.Drawing.Point(489, 100);
+			this.label42.Name = "label42";
+			this.label42.Size = new System.Drawing.Size(0, 15);
+			this.label42.TabIndex = 65;
+		}
+
+		/// <summary>
+		/// The one-line editor that edits a cell or asks for an item name.
+		/// </summary>
+		private LuaRichTextBox.text_editor EditText = new LuaRichTextBox.text_editor();
+
+		/// <summary>
+		/// The columns of the table on the sender's page, name column first; a list box that stands
+		/// on no such page (BpBox4) is a table of its own.
+		/// </summary>
+		private ListBox[] page_columns(object sender)
+		{
+			ListBox[][] tables = new ListBox[][]
+			{
+				new ListBox[] { this.MonsterBox, this.monster_box_sqm, this.monster_box_danger, this.monster_box_order, this.monster_box_minhp, this.monster_box_maxhp, this.monster_box_diagonal, this.monster_box_group },
+				new ListBox[] { this.BpBox5, this.BpBoxType5, this.BpBoxValue5, this.BpBoxMinQty5, this.BpBoxImportant5, this.BpBoxGroup5 },
+				new ListBox[] { this.BpBox6, this.BpBoxType6, this.BpBoxValue6, this.BpBoxMinQty6, this.BpBoxImportant6, this.BpBoxGroup6 },
+				new ListBox[] { this.ItemNameBox, this.ItemIdBox, this.ItemTipoBox }
+			};
+			return tables.FirstOrDefault(table => table[0].Parent == ((Control)sender).Parent) ?? new ListBox[] { (ListBox)sender };
+		}
+
+		/// <summary>
+		/// Appends one cell to each column, so the new row has the same index in all of them.
+		/// </summary>
+		private void add_row(ListBox[] columns, params string[] cells)
+		{
+			for (int i = 0; i < columns.Length; i++)
+			{
+				columns[i].Items.Add(cells[i]);
+			}
+		}
+
+		/// <summary>
+		/// Removes row index from every column; -1 (nothing selected) removes nothing.
+		/// </summary>
+		private void remove_row(ListBox[] columns, int index)
+		{
+			if (index != -1)
+			{
+				foreach (ListBox column in columns)
+				{
+					column.Items.RemoveAt(index);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Every column of the sender's page selects the sender's row.
+		/// </summary>
+		private void follow_row(object sender)
+		{
+			foreach (ListBox column in this.page_columns(sender))
+			{
+				column.SelectedIndex = ((ListBox)sender).SelectedIndex;
+			}
+		}
+
+		/// <summary>
+		/// Selects in the catalogue the first row whose column cell matches, or clears the selection.
+		/// </summary>
+		private void select_item(ListBox column, Func<string, bool> matches)
+		{
+			int index = -1;
+			for (int i = 0; i < column.Items.Count && index == -1; i++)
+			{
+				if (matches(column.Items[i].ToString()))
+				{
+					index = i;
+				}
+			}
+			foreach (ListBox other in this.page_columns(column))
+			{
+				other.SelectedIndex = index;
+			}
+		}
+
+		/// <summary>
+		/// The item id in a slot of the game client's reading; an empty or missing slot is 0.
+		/// </summary>
+		private int slot(List<int> slots, int index)
+		{
+			return (index < slots.Count) ? slots[index] : 0;
+		}
+
+		/// <summary>
+		/// Fills the catalogue from items.json beside the program: a list of {name, id, type}.
+		/// </summary>
+		private void load_item_list()
+		{
+			foreach (JToken item in JArray.Parse(System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "items.json"))))
+			{
+				this.add_row(this.page_columns(this.ItemNameBox), (string)item["name"], (string)item["id"], (string)item["type"]);
+			}
+		}
+
+		private void button1_Click(object sender, EventArgs e)
+		{
+			if (this.AddMonsterText.Text != "")
+			{
+				this.add_row(this.page_columns(sender), this.AddMonsterText.Text, this.textBox7.Text, this.textBox5.Text, this.textBox8.Text, this.textBox40.Text, this.textBox39.Text, this.comboBox4.Text, this.comboBox11.Text);
+			}
+		}
+
+		/// <summary>
+		/// Removes the row selected in the name column of the button's page.
+		/// </summary>
+		private void button4_Click(object sender, EventArgs e)
+		{
+			ListBox[] columns = this.page_columns(sender);
+			this.remove_row(columns, columns[0].SelectedIndex);
+		}
+
+		private void listBoxId_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Delete)
+			{
+				this.remove_row(this.page_columns(sender), ((ListBox)sender).SelectedIndex);
+			}
+		}
+
+		private void ItemIdBox_KeyDown(object sender, KeyEventArgs e)
+		{
+			this.listBoxId_KeyDown(sender, e);
+		}
+
+		private void MonsterBox_KeyUp(object sender, KeyEventArgs e)
+		{
+			this.follow_row(sender);
+		}
+
+		private void BpBox1_KeyUp(object sender, KeyEventArgs e)
+		{
+			this.follow_row(sender);
+		}
+
+		private void ItemTipoBox_KeyUp(object sender, KeyEventArgs e)
+		{
+			this.follow_row(sender);
+		}
+
+		private void ItemTipoBox_MouseUp(object sender, MouseEventArgs e)
+		{
+			this.follow_row(sender);
+		}
+
+		/// <summary>
+		/// Edits the double-clicked cell; Cancel or an empty text leaves it as it was.
+		/// </summary>
+		private void monster_box_sqm_DoubleClick(object sender, EventArgs e)
+		{
+			ListBox column = (ListBox)sender;
+			if (column.SelectedIndex != -1)
+			{
+				string text = this.EditText.edit_text(column.Items[column.SelectedIndex].ToString());
+				if (!string.IsNullOrEmpty(text))
+				{
+					column.Items[column.SelectedIndex] = text;
+				}
+			}
+		}
+
+		private void textBoxHp1_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != '\b';
+		}
+
+		private void tabPage1_Click(object sender, EventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// A right-button press asks for an item name and adds its row, with the type that the
+		/// catalogue gives that name and 0 in the other columns.
+		/// </summary>
+		private void BpBox1_MouseDown(object sender, MouseEventArgs e)
+		{
+			if (e.Button == MouseButtons.Right)
+			{
+				string name = this.EditText.edit_text("");
+				if (!string.IsNullOrEmpty(name))
+				{
+					int index = this.ItemNameBox.Items.IndexOf(name);
+					this.add_row(this.page_columns(sender), name, (index == -1) ? "" : this.ItemTipoBox.Items[index].ToString(), "0", "0", "0", "0");
+				}
+			}
+		}
+
+		/// <summary>
+		/// The Bag Type box lists the catalogue's containers, keeping the chosen text.
+		/// </summary>
+		private void BpBox1Cor_MouseEnter(object sender, EventArgs e)
+		{
+			ComboBox box = (ComboBox)sender;
+			object[] bags = this.ItemNameBox.Items.Cast<object>().Where((name, i) => this.ItemTipoBox.Items[i].ToString() == "03.Containers").ToArray();
+			if (bags.Length > 0)
+			{
+				string text = box.Text;
+				box.Items.Clear();
+				box.Items.AddRange(bags);
+				box.Text = text;
+			}
+		}
+
+		/// <summary>
+		/// The page's tab shows the chosen bag after its own first word, e.g. "Bp5 Blue Backpack".
+		/// </summary>
+		private void BpBox1Cor_SelectionChangeCommitted(object sender, EventArgs e)
+		{
+			ComboBox box = (ComboBox)sender;
+			box.Parent.Text = box.Parent.Text.Split(' ')[0] + " " + box.SelectedItem;
+		}
+
+		private void textBox19_TextChanged(object sender, EventArgs e)
+		{
+			this.select_item(this.ItemNameBox, name => this.textBox19.Text != "" && name.StartsWith(this.textBox19.Text, StringComparison.OrdinalIgnoreCase));
+		}
+
+		private void textBox20_TextChanged(object sender, EventArgs e)
+		{
+			this.select_item(this.ItemIdBox, id => id == this.textBox20.Text);
+		}
+
+		private void button8_Click_1(object sender, EventArgs e)
+		{
+			if (this.textBox19.Text != "")
+			{
+				this.add_row(this.page_columns(sender), this.textBox19.Text, this.textBox20.Text, this.comboBox7.Text);
+			}
+		}
+
+		private void button7_MouseUp(object sender, MouseEventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// Puts the id in slot 1 of the first open container into the Item Id box, which selects it.
+		/// </summary>
+		private void button10_Click_1(object sender, EventArgs e)
+		{
+			List<List<int>> containers = game_client.open_containers();
+			this.textBox20.Text = (containers.Count == 0) ? "" : this.slot(containers[0], 0).ToString();
+		}
+
+		/// <summary>
+		/// Shows slots 1 to 8 of the first open container in screen reading order.
+		/// </summary>
+		private void button29_Click(object sender, EventArgs e)
+		{
+			List<int> slots = game_client.open_containers().FirstOrDefault() ?? new List<int>();
+			Label[] labels = new Label[] { this.label90, this.label91, this.label92, this.label93, this.label97, this.label96, this.label95, this.label94 };
+			for (int i = 0; i < labels.Length; i++)
+			{
+				labels[i].Text = this.slot(slots, i).ToString();
+			}
+		}
+
+		/// <summary>
+		/// Shows the ten equipment slots, label98 first.
+		/// </summary>
+		private void button30_Click(object sender, EventArgs e)
+		{
+			List<int> equipment = game_client.equipment_slots();
+			Label[] labels = new Label[] { this.label98, this.label99, this.label100, this.label101, this.label102, this.label103, this.label104, this.label105, this.label106, this.label107 };
+			for (int i = 0; i < labels.Length; i++)
+			{
+				labels[i].Text = this.slot(equipment, i).ToString();
+			}
 		}
 	}
 }

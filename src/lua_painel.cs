@@ -11,11 +11,13 @@ namespace Neutral
     using LuaRichTextBox;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
-    using Microsoft.VisualBasic.PowerPacks.Printing;
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
+    using System.Collections.Generic;
     using System.Drawing;
+    using System.IO;
+    using System.Linq;
     using System.Runtime.CompilerServices;
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
@@ -641,6 +643,258 @@ namespace Neutral
             if ((selectedIndex != -1) && (this.listBox4.SelectedIndex != selectedIndex))
             {
                 this.listBox4.SelectedIndex = selectedIndex;
+            }
+        }
+
+        /// <summary>
+        /// When each script last started, by file, so that its delay counts from that start.
+        /// </summary>
+        private readonly Dictionary<string, DateTime> last_start = new Dictionary<string, DateTime>();
+
+        /// <summary>
+        /// The folder beside the program that holds a list's scripts ("Scripts" or "Huds"); it is
+        /// made when it is missing.
+        /// </summary>
+        private string scripts_folder(bool hud)
+        {
+            return Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, hud ? "Huds" : "Scripts")).FullName;
+        }
+
+        /// <summary>
+        /// The file of a row of the script list, or of the HUD list.
+        /// </summary>
+        private string script_file(bool hud, int index)
+        {
+            return Path.Combine(this.scripts_folder(hud), (hud ? this.listBox4 : this.listBox1).Items[index] + ".lua");
+        }
+
+        /// <summary>
+        /// Refills the script list from the Scripts folder: each NAME.lua as NAME, 1000 and OFF.
+        /// The list's scroll position is recorded in last_scroll before the refill and restored
+        /// after it.
+        /// </summary>
+        private void load_stand_by_scripts()
+        {
+            if (this.listBox1.Items.Count > 0)
+            {
+                this.last_scroll = this.listBox1.TopIndex;
+            }
+            this.listBox1.Items.Clear();
+            this.listBox2.Items.Clear();
+            this.listBox3.Items.Clear();
+            foreach (string file in Directory.GetFiles(this.scripts_folder(false), "*.lua").OrderBy(file => file))
+            {
+                this.listBox1.Items.Add(Path.GetFileNameWithoutExtension(file));
+                this.listBox2.Items.Add("1000");
+                this.listBox3.Items.Add("OFF");
+            }
+            if ((this.last_scroll != -1) && (this.last_scroll < this.listBox1.Items.Count))
+            {
+                this.listBox1.TopIndex = this.last_scroll;
+            }
+        }
+
+        /// <summary>
+        /// Refills the HUD list from the Huds folder: each NAME.lua as NAME and OFF.
+        /// </summary>
+        private void load_stand_by_huds()
+        {
+            this.listBox4.Items.Clear();
+            this.listBox5.Items.Clear();
+            foreach (string file in Directory.GetFiles(this.scripts_folder(true), "*.lua").OrderBy(file => file))
+            {
+                this.listBox4.Items.Add(Path.GetFileNameWithoutExtension(file));
+                this.listBox5.Items.Add("OFF");
+            }
+        }
+
+        /// <summary>
+        /// The right button opens the menu on the list that was pressed, kept in the menu's Tag
+        /// for Create New.
+        /// </summary>
+        private void listBox1_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+            {
+                this.contextMenuStrip1.Tag = sender;
+                this.contextMenuStrip1.Show((Control)sender, e.Location);
+            }
+        }
+
+        /// <summary>
+        /// Asks for a name and makes an empty NAME.lua in the folder of the list that the menu was
+        /// opened on, with its row OFF (and 1000 ms for a script). An empty or existing name
+        /// changes nothing.
+        /// </summary>
+        private void createNewToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            bool hud = this.contextMenuStrip1.Tag == this.listBox4;
+            string name = this.EditText.edit_text("");
+            if (!string.IsNullOrEmpty(name) && !File.Exists(Path.Combine(this.scripts_folder(hud), name + ".lua")))
+            {
+                File.WriteAllText(Path.Combine(this.scripts_folder(hud), name + ".lua"), "");
+                if (hud)
+                {
+                    this.listBox4.Items.Add(name);
+                    this.listBox5.Items.Add("OFF");
+                }
+                else
+                {
+                    this.listBox1.Items.Add(name);
+                    this.listBox2.Items.Add("1000");
+                    this.listBox3.Items.Add("OFF");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Opens the selected script's source; a save there writes the file.
+        /// </summary>
+        private void listBox1_DoubleClick(object sender, EventArgs e)
+        {
+            if (this.listBox1.SelectedIndex != -1)
+            {
+                this.code.edit_file(this.script_file(false, this.listBox1.SelectedIndex));
+            }
+        }
+
+        private void listBox4_DoubleClick(object sender, EventArgs e)
+        {
+            if (this.listBox4.SelectedIndex != -1)
+            {
+                this.code.edit_file(this.script_file(true, this.listBox4.SelectedIndex));
+            }
+        }
+
+        /// <summary>
+        /// Edits the selected delay: a whole number replaces it, and text that int.TryParse
+        /// rejects leaves it, as in textBox1_TextChanged.
+        /// </summary>
+        private void listBox2_DoubleClick(object sender, EventArgs e)
+        {
+            int delay;
+            int index = this.listBox2.SelectedIndex;
+            if ((index != -1) && int.TryParse(this.EditText.edit_text(this.listBox2.Items[index].ToString()), out delay))
+            {
+                this.listBox2.Items[index] = delay.ToString();
+            }
+        }
+
+        /// <summary>
+        /// Turns the selected status from OFF to ON, or from ON to OFF.
+        /// </summary>
+        private void toggle_status(ListBox status)
+        {
+            int index = status.SelectedIndex;
+            if (index != -1)
+            {
+                status.Items[index] = (status.Items[index].ToString() == "ON") ? "OFF" : "ON";
+            }
+        }
+
+        private void listBox3_DoubleClick(object sender, EventArgs e)
+        {
+            this.toggle_status(this.listBox3);
+        }
+
+        private void listBox5_DoubleClick(object sender, EventArgs e)
+        {
+            this.toggle_status(this.listBox5);
+        }
+
+        /// <summary>
+        /// The Delete key removes the selected row from every column of the list, and its file.
+        /// </summary>
+        private void delete_script(bool hud, Keys key)
+        {
+            ListBox[] columns = hud ? new ListBox[] { this.listBox4, this.listBox5 } : new ListBox[] { this.listBox1, this.listBox2, this.listBox3 };
+            int index = columns[0].SelectedIndex;
+            if ((key == Keys.Delete) && (index != -1))
+            {
+                File.Delete(this.script_file(hud, index));
+                foreach (ListBox column in columns)
+                {
+                    column.Items.RemoveAt(index);
+                }
+            }
+        }
+
+        private void listBox1_KeyDown(object sender, KeyEventArgs e)
+        {
+            this.delete_script(false, e.KeyCode);
+        }
+
+        private void listBox4_KeyDown(object sender, KeyEventArgs e)
+        {
+            this.delete_script(true, e.KeyCode);
+        }
+
+        /// <summary>
+        /// Hands each ON script whose delay has passed since its last run started, and that no
+        /// engine runs now, to the first FREE engine: Main, then Alternative, then Alternative2.
+        /// While Hud Status is checked the ON HUD scripts are handed on the same way, every
+        /// Module1.info_lua_hud_delay ms. Then it draws the strip.
+        /// </summary>
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            for (int i = 0; i < this.listBox1.Items.Count; i++)
+            {
+                if (this.listBox3.Items[i].ToString() == "ON")
+                {
+                    this.hand_on(this.script_file(false, i), int.Parse(this.listBox2.Items[i].ToString()));
+                }
+            }
+            for (int i = 0; Module1.status_hud && (i < this.listBox4.Items.Count); i++)
+            {
+                if (this.listBox5.Items[i].ToString() == "ON")
+                {
+                    this.hand_on(this.script_file(true, i), Module1.info_lua_hud_delay);
+                }
+            }
+            this.bar_val_1 = this.draw_engine(Module1.lua_engines[0], this.running_script_1, this.progressBar1, this.time_in_same_1, this.bar_val_1);
+            this.bar_val_2 = this.draw_engine(Module1.lua_engines[1], this.running_script_2, this.progressBar2, this.time_in_same_2, this.bar_val_2);
+            this.bar_val_3 = this.draw_engine(Module1.lua_engines[2], this.running_script_3, this.progressBar3, this.time_in_same_3, this.bar_val_3);
+        }
+
+        /// <summary>
+        /// Starts the script on the first FREE engine when its delay has passed; when all three
+        /// are busy it waits for a later tick.
+        /// </summary>
+        private void hand_on(string path, int delay)
+        {
+            DateTime last;
+            lua_engine free = Module1.lua_engines.FirstOrDefault(engine => engine.script_path == null);
+            if ((free != null) && !Module1.lua_engines.Any(engine => engine.script_path == path)
+                && (!this.last_start.TryGetValue(path, out last) || ((DateTime.Now - last).TotalMilliseconds >= delay)))
+            {
+                this.last_start[path] = DateTime.Now;
+                free.run(path);
+            }
+        }
+
+        /// <summary>
+        /// Shows an engine's script name or FREE, and the whole seconds spent on that script.
+        /// Returns the bar value: it advances while the engine is busy and is 0 while it is free.
+        /// </summary>
+        private int draw_engine(lua_engine engine, Label name, ProgressBar bar, Label time, int bar_val)
+        {
+            string path = engine.script_path;
+            bar_val = (path == null) ? 0 : ((bar_val + 1) % (bar.Maximum + 1));
+            name.Text = (path == null) ? "FREE" : Path.GetFileNameWithoutExtension(path);
+            time.Text = (path == null) ? "0" : ((int)(DateTime.Now - engine.started).TotalSeconds).ToString();
+            bar.Value = bar_val;
+            return bar_val;
+        }
+
+        /// <summary>
+        /// Shows the console log text written since the last tick after what the console holds.
+        /// </summary>
+        private void refresherConsole_Tick(object sender, EventArgs e)
+        {
+            string text = Module1.take_console();
+            if (text != "")
+            {
+                this.richTextBox1.AppendText(text);
             }
         }
     }
