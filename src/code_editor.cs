@@ -31,6 +31,7 @@ namespace LuaRichTextBox
             ClientSize = new Size(500, 400);
             Controls.Add(richTextBox1);
             Controls.Add(button1);
+            FormBorderStyle = FormBorderStyle.SizableToolWindow;
             Name = "code_editor";
             StartPosition = FormStartPosition.CenterParent;
             Text = "Lua Script";

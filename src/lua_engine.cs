@@ -42,13 +42,9 @@ namespace Neutral
                 lua.Options.DebugPrint = Module1.write_console;
                 lua.DoString(File.ReadAllText((string)path), null, name);
             }
-            catch (InterpreterException ex)
-            {
-                Module1.write_console(name + ": " + (ex.DecoratedMessage ?? ex.Message));
-            }
             catch (Exception ex)
             {
-                Module1.write_console(name + ": " + ex.Message);
+                Module1.write_console((ex as InterpreterException)?.DecoratedMessage ?? (name + ": " + ex.Message));
             }
             finally
             {
