@@ -730,9 +730,10 @@ namespace Neutral
         {
             bool hud = this.contextMenuStrip1.Tag == this.listBox4;
             string name = this.EditText.edit_text("");
-            if (!string.IsNullOrEmpty(name) && !File.Exists(Path.Combine(this.scripts_folder(hud), name + ".lua")))
+            string file = Path.Combine(this.scripts_folder(hud), name + ".lua");
+            if (!string.IsNullOrEmpty(name) && !File.Exists(file))
             {
-                File.WriteAllText(Path.Combine(this.scripts_folder(hud), name + ".lua"), "");
+                File.WriteAllText(file, "");
                 if (hud)
                 {
                     this.listBox4.Items.Add(name);
@@ -748,22 +749,24 @@ namespace Neutral
         }
 
         /// <summary>
-        /// Opens the selected script's source; a save there writes the file.
+        /// Opens the source of the selected script of a list; a save there writes the file.
         /// </summary>
+        private void edit_source(bool hud, ListBox names)
+        {
+            if (names.SelectedIndex != -1)
+            {
+                this.code.edit_file(this.script_file(hud, names.SelectedIndex));
+            }
+        }
+
         private void listBox1_DoubleClick(object sender, EventArgs e)
         {
-            if (this.listBox1.SelectedIndex != -1)
-            {
-                this.code.edit_file(this.script_file(false, this.listBox1.SelectedIndex));
-            }
+            this.edit_source(false, this.listBox1);
         }
 
         private void listBox4_DoubleClick(object sender, EventArgs e)
         {
-            if (this.listBox4.SelectedIndex != -1)
-            {
-                this.code.edit_file(this.script_file(true, this.listBox4.SelectedIndex));
-            }
+            this.edit_source(true, this.listBox4);
         }
 
         /// <summary>

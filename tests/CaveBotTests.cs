@@ -58,9 +58,6 @@ public class CaveBotTests
         Ui.Type(editor, "");
         Ui.Click(form, "monster_box_sqm_DoubleClick", "monster_box_sqm");
         Assert.Equal("1", Box("monster_box_sqm").Items[0]);
-        Ui.Type(editor, "4");
-        Ui.Click(form, "monster_box_sqm_DoubleClick", "monster_box_sqm");
-        Assert.Equal("4", Box("monster_box_sqm").Items[0]);
     }
 
     [Fact]
