@@ -262,6 +262,7 @@ namespace Neutral
 			this.label53.Location = new System.Drawing.Point(489, 130);
 			this.label53.Name = "label53";
 			this.label53.TabIndex = 64;
+			this.label42.Visible = false;
 			this.checkBox24.Location = new System.Drawing.Point(73, 390);
 			this.checkBox24.Name = "checkBox24";
 			this.checkBox24.Size = new System.Drawing.Size(15, 14);
