@@ -302,6 +302,7 @@ namespace Neutral
 			this.BpBox6Cor.Size = new System.Drawing.Size(609, 23);
 			this.BpBox6Cor.TabIndex = 24;
 			this.BpBox6Cor.Text = "Bag Type";
+			this.BpBox6Cor.SelectionChangeCommitted += new System.EventHandler(this.BpBox1Cor_SelectionChangeCommitted);
 			this.BpBox6Cor.MouseEnter += new System.EventHandler(this.BpBox1Cor_MouseEnter);
 			this.BpBox6.FormattingEnabled = true;
 			this.BpBox6.ItemHeight = 15;

@@ -518,13 +518,17 @@ namespace Neutral
         }
 
         /// <summary>
-        /// Cancelling the close keeps the form and its controls alive, so the timers keep ticking
-        /// and the lists keep their contents while hidden.
+        /// Cancelling a user's close keeps the form and its controls alive, so the timers keep ticking
+        /// and the lists keep their contents while hidden. Any other close (application exit,
+        /// Windows shutdown) goes ahead.
         /// </summary>
         private void lua_painel_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
-            base.Hide();
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                base.Hide();
+            }
         }
 
         /// <summary>

@@ -53,8 +53,12 @@ public class BackpackTests
         foreach (var bag in new[] { "Green Backpack", "Red Backpack" })
         {
             box.SelectedItem = bag;
-            Ui.Click(form, "BpBox1Cor_SelectionChangeCommitted", "BpBox5Cor");
+            Ui.Call(box, "OnSelectionChangeCommitted", System.EventArgs.Empty);
         }
         Assert.Equal("Bp5 Red Backpack", Ui.Get<TabPage>(form, "tabPage15").Text);
+        var box6 = Ui.Get<ComboBox>(form, "BpBox6Cor");
+        box6.SelectedItem = "Blue Backpack";
+        Ui.Call(box6, "OnSelectionChangeCommitted", System.EventArgs.Empty);
+        Assert.Equal("Bp6 Blue Backpack", Ui.Get<TabPage>(form, "tabPage7").Text);
     }
 }

@@ -18,5 +18,11 @@ public class StartTests
         Assert.NotNull(Ui.Get<TabPage>(form, "tabPage1").BackgroundImage);
         Assert.Contains("target", Ui.Get<ToolTip>(form, "toolTip1").GetToolTip(Ui.Get<Control>(form, "comboBox11")));
         Assert.Equal("FREE", Ui.Get<Label>(painel, "running_script_1").Text);
+        foreach (var reason in new[] { CloseReason.UserClosing, CloseReason.ApplicationExitCall })
+        {
+            var closing = new FormClosingEventArgs(reason, false);
+            Ui.Call(painel, "OnFormClosing", closing);
+            Assert.Equal(reason == CloseReason.UserClosing, closing.Cancel);
+        }
     }
 }
