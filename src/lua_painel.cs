@@ -4,7 +4,8 @@
  * list boxes (name, delay, status), the second lists HUD scripts in two boxes with a HUD switch
  * and delay box, and the third holds a console text box. Parallel list boxes stay on the same row
  * through mutual SelectedIndexChanged handlers. The HUD checkbox and delay box write straight into
- * shared Module1 fields. Closing the window cancels the close and hides the form instead.
+ * shared Module1 fields. A user closing the window only hides it; an application exit or shutdown
+ * closes it.
  */
 namespace Neutral
 {
