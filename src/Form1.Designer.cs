@@ -1,6 +1,7 @@
 /*
- * The designer part of Form1: the controls that InitializeComponentPart6 configures, the form
- * around tabControl1, and the plain configuration of the controls that Part6 adds but leaves unset.
+ * The designer part of Form1: the controls that InitializePages configures, the form around
+ * tabControl1, and the plain configuration of the controls that InitializePages adds but leaves
+ * unset.
  */
 namespace Neutral
 {
@@ -28,8 +29,8 @@ namespace Neutral
 		}
 
 		/// <summary>
-		/// Creates the controls, lets InitializeComponentPart6 configure the pages, then places the
-		/// controls that Part6 leaves unconfigured.
+		/// Creates the controls, lets InitializePages configure the pages, then places the
+		/// controls that it leaves unconfigured.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -150,7 +151,7 @@ namespace Neutral
 			this.textBox39 = new System.Windows.Forms.TextBox();
 			this.textBox40 = new System.Windows.Forms.TextBox();
 			this.SuspendLayout();
-			this.InitializeComponentPart6();
+			this.InitializePages();
 			this.ItemsTab.Controls.Add(this.tabControl2);
 			this.ItemsTab.Name = "ItemsTab";
 			this.ItemsTab.Text = "Backpacks";

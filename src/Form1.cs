@@ -29,7 +29,7 @@ namespace Neutral
 		/// <summary>
 		/// Background images and some tooltip texts are loaded by key from the Form1 resources.
 		/// </summary>
-		private void InitializeComponentPart6()
+		private void InitializePages()
 		{
 			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(Neutral.Form1));
 			this.BpBox4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.BpBox1_MouseDown);

@@ -79,13 +79,13 @@ namespace Neutral
 
         /// <summary>
         /// Controls must exist before the two load calls run, because those calls fill the list
-        /// boxes. InitializeComponent2 also runs first, so last_scroll is already -1 when loading
+        /// boxes. initialize_fields also runs first, so last_scroll is already -1 when loading
         /// starts.
         /// </summary>
         public lua_painel()
         {
             this.InitializeComponent();
-            this.InitializeComponent2();
+            this.initialize_fields();
             this.load_stand_by_scripts();
             this.load_stand_by_huds();
         }
@@ -124,7 +124,7 @@ namespace Neutral
         /// values start at zero, and fresh code_editor and text_editor instances are created for
         /// this form.
         /// </summary>
-        private void InitializeComponent2()
+        private void initialize_fields()
         {
             this.last_scroll = -1;
             this.bar_val_1 = 0;
