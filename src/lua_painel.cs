@@ -20,8 +20,6 @@ namespace Neutral
     using System.IO;
     using System.Linq;
     using System.Runtime.CompilerServices;
-    using System.Runtime.ExceptionServices;
-    using System.Runtime.InteropServices;
     using System.Security;
     using System.Windows.Forms;
 
@@ -95,17 +93,15 @@ namespace Neutral
         /// timer1 and refresherConsole. The finally block still runs base.Dispose if that disposal
         /// throws.
         /// </summary>
-        [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
                 try
                 {
-                    IContainer components = this.components;
-                    if (components != null)
+                    if (this.components != null)
                     {
-                        components.Dispose();
+                        this.components.Dispose();
                     }
                 }
                 finally
