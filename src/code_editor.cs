@@ -17,8 +17,8 @@ namespace LuaRichTextBox
 
         public code_editor()
         {
-            richTextBox1 = (new RichTextBox());
-            button1 = (new Button());
+            richTextBox1 = new RichTextBox();
+            button1 = new Button();
             richTextBox1.Dock = DockStyle.Fill;
             richTextBox1.Font = new Font("Courier New", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             richTextBox1.Name = "richTextBox1";

@@ -15,9 +15,9 @@ namespace LuaRichTextBox
 
         public text_editor()
         {
-            textBox1 = (new TextBox());
-            button1 = (new Button());
-            button2 = (new Button());
+            textBox1 = new TextBox();
+            button1 = new Button();
+            button2 = new Button();
             textBox1.Location = new Point(6, 6);
             textBox1.Name = "textBox1";
             textBox1.Size = new Size(232, 20);
